@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class MainMenuss : MonoBehaviour
+{
+	public static int CurrentLevel;
+}
